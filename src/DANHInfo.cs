@@ -1,0 +1,58 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Shared columns keep their numbers across enums: STATUS is 1000, TIMEMODIFIED 1500 and
+	/// TIMECREATED 1501. SORTORDER is 1001 here but 1604 in other enums, so a name does not fix its
+	/// number.
+	/// </summary>
+	public enum DANHInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1001,
+		USERCREATEDID = 1604,
+		DKHUVUCID = 1605,
+		FONTNAME = 1606,
+		FONTCOLOR = 1002,
+		BACKCOLOR = 1003,
+		FONTSIZE = 600,
+		WIDTH = 1004,
+		HEIGHT = 1005,
+		POSLEFT = 1006,
+		POSTOP = 1007,
+		BOLD = 1008,
+		ITALIC = 1009,
+		UNDERLINE = 1010,
+		ICON = 200,
+		IMAGEZOOM = 1011,
+		ICONALIGN = 1012,
+		BORDERWIDTH = 1013,
+		VISIBLE = 1014,
+		CONTROLTYPE = 1015,
+		TEXTALIGN = 1016,
+		CUSTOMDATA1 = 1607,
+		CUSTOMDATA2 = 1608,
+		CUSTOMDATA3 = 201,
+		REF1ID = 1609,
+		REF2ID = 1610,
+		CONTROLNAME = 1611,
+		PARENTCONTROLNAME = 1612,
+		FLAT = 1017,
+		CONTROLLEVEL = 1018,
+		HASBORDER = 1019,
+		TRANSPARENT = 1020,
+		ZINDEX = 1021,
+		ANH = 202,
+		BUTTONSHAPE = 1022,
+		ROTATE = 1023,
+		NUMCHAIRS = 1024,
+	}
+}

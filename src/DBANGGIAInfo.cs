@@ -1,0 +1,29 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Same layout as the other tree-shaped lookup enums: PARENTID, PARENTDIR, ITEMTYPE, AUTOID and
+	/// SIMAGEID.
+	/// </summary>
+	public enum DBANGGIAInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		COBANGGIANGAYLE = 1002,
+		APDUNGCATHU7 = 1003,
+	}
+}

@@ -1,0 +1,66 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Largely the same layout columns as DANHInfo, but at different numbers. Map by member name,
+	/// never by numeric value, between the two enums.
+	/// </summary>
+	public enum DBANInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1001,
+		USERCREATEDID = 1604,
+		DKHUVUCID = 1605,
+		DONGIA = 600,
+		TIENMOBAN = 601,
+		CACHTINHGIAGIO = 1002,
+		DBANGGIAID = 1606,
+		SYNCSTATUS = 1003,
+		LASTSYNC = 1502,
+		LASTSYNCUSER = 1607,
+		GROUPINDEX = 1004,
+		ITALIC = 1005,
+		CONTROLLEVEL = 1006,
+		FONTSIZE = 602,
+		BOLD = 1007,
+		CONTROLNAME = 1608,
+		FONTCOLOR = 1008,
+		VISIBLE = 1009,
+		UNDERLINE = 1010,
+		TRANSPARENT = 1011,
+		ICON = 200,
+		TEXTALIGN = 1012,
+		HASBORDER = 1013,
+		PARENTCONTROLNAME = 1609,
+		WIDTH = 1014,
+		ZINDEX = 1015,
+		REF1ID = 1610,
+		REF2ID = 1611,
+		FLAT = 1016,
+		FONTNAME = 1612,
+		IMAGEZOOM = 1017,
+		BORDERWIDTH = 1018,
+		BACKCOLOR = 1019,
+		HEIGHT = 1020,
+		ICONALIGN = 1021,
+		POSLEFT = 1022,
+		CUSTOMDATA1 = 1613,
+		CUSTOMDATA3 = 201,
+		CUSTOMDATA2 = 1614,
+		POSTOP = 1023,
+		CONTROLTYPE = 1024,
+		ANH = 202,
+		BUTTONSHAPE = 1025,
+		ROTATE = 1026,
+		NUMCHAIRS = 1027,
+		TDONHANGID = 1615,
+	}
+}

@@ -1,0 +1,30 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// GIOBATDAU and GIOKETTHUC sit in the 1500 band next to the timestamps, continuing at 1502 and
+	/// 1503.
+	/// </summary>
+	public enum DCALAMVIECInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		TILELUONG = 600,
+		GIOBATDAU = 1502,
+		GIOKETTHUC = 1503,
+	}
+}

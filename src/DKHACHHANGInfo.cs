@@ -1,0 +1,33 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// SORTORDER is 1001 here, not 1604, so USERCREATEDID moves to 1604.
+	/// </summary>
+	public enum DKHACHHANGInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1001,
+		USERCREATEDID = 1604,
+		DTHANHVIENID = 1605,
+		CODE = 1606,
+		DIACHI = 1607,
+		DIENTHOAI = 1608,
+		EMAIL = 1609,
+		FAX = 1610,
+		NGAYSINH = 1502,
+		MATHE = 1611,
+		FACEBOOK = 1612,
+		DLOAIDAID = 1613,
+		DOANHSOBANDAU = 600,
+		ANH = 200,
+	}
+}

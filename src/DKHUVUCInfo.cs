@@ -1,0 +1,46 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Two members share the 200 band: BACKGROUNDIMAGE is 200 and ANH is 201. Keep them distinct
+	/// when adding members.
+	/// </summary>
+	public enum DKHUVUCInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		DONGIA = 600,
+		TILETANG = 1002,
+		TIENMOBAN = 601,
+		TABHIENTHI = 1003,
+		IMAGENAME = 1609,
+		GIASUDUNG = 1004,
+		DMAUBAOCAOID = 1610,
+		CACHTINHGIAGIO = 1005,
+		DBANGGIAID = 1611,
+		DKHOID = 1612,
+		WIDTH = 1006,
+		HEIGHT = 1007,
+		GRIDSIZE = 1008,
+		BACKCOLOR = 1009,
+		BACKGROUNDIMAGE = 200,
+		ANH = 201,
+		MAUSAC = 1010,
+		MAYIN = 1613,
+		KHONGNHANVIEN = 1011,
+	}
+}

@@ -1,0 +1,30 @@
+using No1Lib.Db;
+using No1Lib.Utils;
+
+namespace DbMapping 
+{
+	/// <summary>
+	/// Adds GIABAN, GIAMUA and NGAYGIO after the common columns, each in the next free slot of its
+	/// band.
+	/// </summary>
+	public enum DLOAITIENInfo { 
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		GIABAN = 600,
+		GIAMUA = 601,
+		NGAYGIO = 1502
+	}
+
+}

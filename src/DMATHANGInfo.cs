@@ -1,0 +1,49 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// The 600 band runs contiguously from DONGIA at 600 to TILEHOAHONG3 at 614. The 1000 band ends
+	/// at CHUKY, 1007. The next new column in each band takes 615 or 1008.
+	/// </summary>
+	public enum DMATHANGInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1001,
+		USERCREATEDID = 1604,
+		DDONVITINHID = 1605,
+		DONGIA = 600,
+		DNHOMMATHANGID = 1606,
+		GIANHAP = 601,
+		TON = 602,
+		LOAISANPHAM = 1002,
+		LAMATHANGMO = 1003,
+		DONGIA2 = 603,
+		DONGIA3 = 604,
+		DONGIA4 = 605,
+		CODE = 1607,
+		GIAVON = 606,
+		DDONVITINHDINHLUONGID = 1608,
+		QUYDOI = 607,
+		TONTOITHIEU = 608,
+		DDONVITINHMUAID = 1609,
+		MAUSAC = 1004,
+		ANH = 200,
+		MACDINH = 1005,
+		HOAHONG1 = 609,
+		HOAHONG2 = 610,
+		HOAHONG3 = 611,
+		SOLAN = 1006,
+		TILEHOAHONG1 = 612,
+		TILEHOAHONG2 = 613,
+		TILEHOAHONG3 = 614,
+		CHUKY = 1007,
+	}
+}

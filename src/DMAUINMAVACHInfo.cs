@@ -1,0 +1,31 @@
+using No1Lib.Db;
+using No1Lib.Utils;
+
+namespace DbMapping 
+{
+	/// <summary>
+	/// Adds the 200 band and reuses 1002 for LASTSELECTED, the same code other tables use for
+	/// different columns.
+	/// </summary>
+	public enum DMAUINMAVACHInfo { 
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		MAUINMON = 200,
+		MAUINLUONG = 201,
+		ANHVIDU = 202,
+		LASTSELECTED = 1002
+	}
+
+}

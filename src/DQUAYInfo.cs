@@ -1,0 +1,31 @@
+using No1Lib.Db;
+using No1Lib.Utils;
+
+namespace DbMapping 
+{
+	/// <summary>
+	/// The extras MAVACH and DQUAYVANGID continue the 1600 band, and SOHIENTAI and NAM continue the
+	/// 1000 band.
+	/// </summary>
+	public enum DQUAYInfo { 
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		MAVACH = 1609,
+		SOHIENTAI = 1002,
+		NAM = 1003,
+		DQUAYVANGID = 1610
+	}
+
+}

@@ -1,0 +1,25 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Has no SORTORDER, so USERCREATEDID is 1604 and KHOA takes 1001.
+	/// </summary>
+	public enum DTHEInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		USERCREATEDID = 1604,
+		SOTIEN = 600,
+		NGAYHETHAN = 1502,
+		GIABAN = 601,
+		DLOAITHEID = 1605,
+		KHOA = 1001,
+	}
+}

@@ -1,0 +1,27 @@
+namespace DbMapping
+{
+	//column: SANALYSIS
+	public enum SANALYSISInfo
+	{
+		/// <summary>
+		/// This enum has no row class here; its codes follow the same bands as SMENUInfo.
+		/// </summary>
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		CONFIG = 200,
+		ANALYSISTYPE = 1002,
+		COTTONG = 1609
+	}
+}

@@ -1,0 +1,39 @@
+namespace DbMapping
+{
+	//column: SCOLUMN
+	public enum SCOLUMNInfo
+	{
+		/// <summary>
+		/// NAME is followed straight by STATUS, so USERMODIFIEDID shifts down to 1602.
+		/// </summary>
+		ID = 1600,
+		NAME = 1601,
+		STATUS = 1000,
+		USERMODIFIEDID = 1602,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		USERCREATEDID = 1603,
+		STABLEDESCID = 1604,
+		CAPTION = 1605,
+		FORMAT = 1606,
+		REFTABLEID = 1607,
+		ALLOWEMPTY = 1608,
+		ALLOWDUPLICATE = 1609,
+		ISSYSTEM = 1001,
+		ENABLECONFIGID = 1610,
+		TITLECONFIGID = 1611,
+		TOOLTIP = 1612,
+		SFUNCTIONID = 1613,
+		/// <summary>
+		/// MAXVALUE and MINVALUE use a band of their own starting at 600.
+		/// </summary>
+		MAXVALUE = 600,
+		MINVALUE = 601,
+		DEFAULTCONFIGID = 1614,
+		TAG = 1615,
+		CONTROLTYPE = 1616,
+		SHOWONLOOKUP = 1002,
+		FORMULA = 1617,
+		AUTOREPORT = 1618
+	}
+}

@@ -1,0 +1,36 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// SORTDATA, FILTERDATA and SQL take 200 to 202. The three SHOW flags and ISCOMPLEX take 1003
+	/// to 1006.
+	/// </summary>
+	public enum SFILTERInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		TABLENAME = 1609,
+		SORTDATA = 200,
+		ISSHARED = 1002,
+		FILTERDATA = 201,
+		SHOWACTIVE = 1003,
+		SHOWARCHIVE = 1004,
+		SHOWDELETED = 1005,
+		ISCOMPLEX = 1006,
+		SQL = 202,
+	}
+}

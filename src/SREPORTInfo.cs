@@ -1,0 +1,30 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// SQL, TEMPLATE and PARAMS occupy 200 to 202, and TAXVALUE is 1002.
+	/// </summary>
+	public enum SREPORTInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		TAXVALUE = 1002,
+		SQL = 200,
+		TEMPLATE = 201,
+		PARAMS = 202,
+	}
+}

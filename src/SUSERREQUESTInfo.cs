@@ -1,0 +1,36 @@
+using No1Lib.Utils;
+using No1Lib.Db;
+
+namespace DbMapping
+{
+	/// <summary>
+	/// Seven members use the 200 band, from SQL at 200 to DETAILCOLUMNS at 207.
+	/// </summary>
+	public enum SUSERREQUESTInfo
+	{
+		ID = 1600,
+		NAME = 1601,
+		NOTE = 1602,
+		STATUS = 1000,
+		USERMODIFIEDID = 1603,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		SORTORDER = 1604,
+		USERCREATEDID = 1605,
+		PARENTID = 1606,
+		PARENTDIR = 1607,
+		ITEMTYPE = 1001,
+		AUTOID = 100,
+		SIMAGEID = 1608,
+		SQL = 200,
+		FILTER = 201,
+		SORTBY = 202,
+		COLUMNS = 203,
+		PARAMS = 204,
+		CAPTIONS = 205,
+		GROUPBY = 206,
+		SODONGGIOIHAN = 1002,
+		DETAILCOLUMNS = 207,
+		COCHITIET = 1003,
+	}
+}

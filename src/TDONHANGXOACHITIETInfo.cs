@@ -1,0 +1,55 @@
+using No1Lib.Db;
+using No1Lib.Utils;
+
+namespace DbMapping 
+{
+	/// <summary>
+	/// Has no NAME, so NOTE is 1601. Codes run without gaps within each band, with 600 to 615, 1001
+	/// and 1002, 1502 and 1503, and 1600 to 1617, so a new column takes the next free code of its
+	/// band.
+	/// </summary>
+	public enum TDONHANGXOACHITIETInfo { 
+		ID = 1600,
+		NOTE = 1601,
+		STATUS = 1000,
+		USERMODIFIEDID = 1602,
+		TIMEMODIFIED = 1500,
+		TIMECREATED = 1501,
+		USERCREATEDID = 1603,
+		MAVACH = 1604,
+		DONGIA = 600,
+		DQUAYID = 1605,
+		DMATHANGID = 1606,
+		TONGTRONGLUONG = 601,
+		TRONGLUONGHOT = 602,
+		TRONGLUONGVANG = 603,
+		CONGNHAP = 604,
+		CONGBAN = 605,
+		THANHTIEN = 606,
+		DLOAIVANGID = 1607,
+		NGAYNHAP = 1502,
+		DNHACUNGCAPID = 1608,
+		DTRANGTHAIDUYETID = 1609,
+		TENHANG = 1610,
+		TUOI = 607,
+		SOLUONG = 608,
+		DAKIEMKE = 1001,
+		NGAYXUAT = 1503,
+		LYDO = 1611,
+		DTRANGTHAIDUYETXUATID = 1612,
+		TDONHANGID = 1613,
+		THEM = 609,
+		CAT = 610,
+		TONGTRONGLUONGXUAT = 611,
+		TRONGLUONGVANGXUAT = 612,
+		TRONGLUONGHOTXUAT = 613,
+		VANGTHUCTE = 614,
+		LADE = 1002,
+		TNHAPINTEMID = 1614,
+		CONGSI = 615,
+		DQUAYVANGID = 1615,
+		DKHOID = 1616,
+		THUONGHIEU = 1617
+	}
+
+}

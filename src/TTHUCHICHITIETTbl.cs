@@ -1,0 +1,35 @@
+using No1Lib.Db;
+using No1Lib.Utils;
+using System.Data;
+
+
+using FirebirdSql.Data.FirebirdClient;
+using System.ComponentModel;
+
+namespace DbMapping
+{
+    /// <summary>
+    /// Hidden from the designer and the toolbox, so the table is only created in code.
+    /// </summary>
+    [DesignTimeVisible(false), ToolboxItem(false)]
+    public class TTHUCHICHITIETTbl: BaseTable<TTHUCHICHITIETInfo, TTHUCHICHITIETCondition, TTHUCHICHITIETRow>
+    {
+        /// <summary>
+        /// Loads TTHUCHICHITIET rows that match the given condition.
+        /// </summary>
+        public TTHUCHICHITIETTbl(TTHUCHICHITIETCondition condition)
+            : base(@"TTHUCHICHITIET", condition)
+        {
+
+        }
+        /// <summary>
+        /// Wraps a DataTable that has already been filled, and does not query the database again.
+        /// </summary>
+        public TTHUCHICHITIETTbl(DataTable dt)
+            : base(dt)
+        {
+
+        }
+
+    }
+}
