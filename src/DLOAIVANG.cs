@@ -15,7 +15,7 @@ namespace DbMapping
       {  
           /// <summary>
           /// All three constructors pass the literal "DLOAIVANG", which must stay equal to the
-          /// table name that DLOAIVANGTbl takes from DLOAIVANGInfo.
+          /// table name that DLOAIVANGTbl passes to its base.
           /// </summary>
           public DLOAIVANGRow(DataRow r) :  base(r,"DLOAIVANG") {}
           public DLOAIVANGRow() :  base("DLOAIVANG") {}
@@ -133,21 +133,5 @@ namespace DbMapping
           public DLOAIVANGCondition(DLOAIVANGInfo field, Comparison compare, object value) : base(field, compare, value) {}
       }
 
-
-      /// <summary>
-      /// Keeps this component out of the designer toolbox and component tray.
-      /// </summary>
-      [System.ComponentModel.ToolboxItem(false)]
-      [System.ComponentModel.DesignTimeVisible(false)]
-      public class DLOAIVANGTbl:BaseTable<DLOAIVANGInfo, DLOAIVANGCondition, DLOAIVANGRow>
-      {
-          
-          /// <summary>
-          /// Here the table name comes from DLOAIVANGInfo, while DLOAIVANGRow uses a literal. The
-          /// two must agree.
-          /// </summary>
-          public DLOAIVANGTbl(DLOAIVANGCondition condition): base(new DLOAIVANGInfo().TableName, condition) {}
-          public DLOAIVANGTbl(DataTable dt): base(dt) {}
-      }
 
 }

@@ -2,10 +2,7 @@ using No1Lib.Db;
 using System;
 using System.Data;
 using System.ComponentModel;
-using System.Drawing.Design;
-using System.Windows.Forms;
 
-using No1Lib.Attributes;
 using No1Lib.Utils;
 
 namespace DbMapping

@@ -4,11 +4,6 @@ using FirebirdSql.Data.FirebirdClient;
 using System.Data;
 
 namespace DbMapping {
-	/// <summary>
-	/// The numeric values select which typed column of SCONFIG holds the value.
-	/// </summary>
-	public enum ConfigItemType { Text = 0, Blob = 1, DateTime = 2, Int = 3, Decimal = 4 };
-	
 	public class BaseSystemConfig {
 		public static object GetValue(string valueName, ConfigItemType type) {
 			// Tìm config trùng Name, nếu ko thấy, tạo trong DB rồi đọc lại

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlTypes;
 using No1Lib.Db;
-using No1Lib.Db.Sql;
 using No1Lib.Utils;
 using FirebirdSql.Data.FirebirdClient;
 using System.ComponentModel;
