@@ -23,6 +23,6 @@ file=/var/lib/firebird/3.0/data/dbmapping.fdb
 rm -f $file
 echo "CREATE DATABASE '127.0.0.1:$file' DEFAULT CHARACTER SET UTF8;" |
     isql-fb -q -user "$ISC_USER" -password "$ISC_PASSWORD"
-isql-fb -q -b -user "$ISC_USER" -password "$ISC_PASSWORD" -i src/schema.sql "127.0.0.1:$file"
+isql-fb -q -b -ch UTF8 -user "$ISC_USER" -password "$ISC_PASSWORD" -i src/schema.sql "127.0.0.1:$file"
 export DBMAPPING_DB="DataSource=127.0.0.1;Database=$file;User=$ISC_USER;Password=$ISC_PASSWORD;Charset=UTF8"
 exec "$@"
