@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using DbMapping;
 using No1Lib.Db;
 using Xunit;
 

@@ -1,6 +1,4 @@
 using System.Data;
-using DbMapping;
-using No1Lib.Db;
 using Xunit;
 
 namespace DbMapping.Tests
@@ -42,8 +40,7 @@ namespace DbMapping.Tests
                 Assert.Equal(15, SystemConfig.ThoiGianHuy);
                 Assert.Equal(15, SystemConfig.GetValue("ThoiGianHuy")["INTVALUE"]);
 
-                FirebirdSql.Data.FirebirdClient.FbCommand cmd = SystemConfig.Db.GetCommand("UPDATE SCONFIG SET INTVALUE = 30 WHERE NAME = 'ThoiGianHuy'");
-                SystemConfig.Db.ExecSql(cmd);
+                SystemConfig.Db.ExecSql(SystemConfig.Db.GetCommand("UPDATE SCONFIG SET INTVALUE = 30 WHERE NAME = 'ThoiGianHuy'"));
                 Assert.Equal(15, SystemConfig.ThoiGianHuy);
             }
             finally

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DbMapping;
 using No1Lib.Db;
 
 namespace DbMapping.Tests
