@@ -102,5 +102,23 @@ namespace DbMapping.Tests
                 type.GetMethod("Update").Invoke(row, null);
             }
         }
+
+        [Fact]
+        public void EveryTableClassLoadsTheRowsOfItsRowClass()
+        {
+            Type[] tableTypes = typeof(SystemConfig).Assembly.GetTypes()
+                .Where(t => t.BaseType != null && t.BaseType.IsGenericType && t.BaseType.GetGenericTypeDefinition() == typeof(BaseTable<,,>))
+                .ToArray();
+            Assert.NotEmpty(tableTypes);
+            foreach (Type type in tableTypes)
+            {
+                Type[] args = type.BaseType.GetGenericArguments();
+                object row = Activator.CreateInstance(args[2]);
+                args[2].GetMethod("Update").Invoke(row, null);
+                object condition = Activator.CreateInstance(args[1], Enum.Parse(args[0], "ID"), args[2].GetProperty("ID").GetValue(row));
+                object table = Activator.CreateInstance(type, condition);
+                Assert.True(1 == (int)type.GetProperty("Count").GetValue(table), type.Name);
+            }
+        }
     }
 }
