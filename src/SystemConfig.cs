@@ -151,8 +151,7 @@ namespace DbMapping
         {
             // Single quotes in the name are doubled so the name stays inside one SQL string
             // literal. For example, O'Neil is sent as 'O''Neil'.
-            DataRow rows=Db.GetFirstRow("SELECT * FROM sConfig WHERE Name = '" + valueName.Replace("'","''") + "'");
-            return rows;
+            return Db.GetFirstRow("SELECT * FROM sConfig WHERE Name = '" + valueName.Replace("'","''") + "'");
         }
         /// <summary>
         /// The pattern here repeats for every setting. The setter passes the key, the value and the
