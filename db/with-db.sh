@@ -10,15 +10,21 @@ if [ ! -x /usr/sbin/fbguard ] || ! command -v isql-fb >/dev/null; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q firebird3.0-server firebird3.0-utils
 fi
 . /etc/firebird/3.0/SYSDBA.password
-if ! pgrep -x firebird >/dev/null; then
-    mkdir -p /run/firebird3.0
-    chown firebird:firebird /run/firebird3.0
-    su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever"
-    for i in $(seq 30); do
-        (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break
-        sleep 1
-    done
-fi
+# Starts a server of its own: one that the package's install started, or one left from
+# before, may be still starting or already stopping.
+pkill -x fbguard || true
+pkill -x firebird || true
+for i in $(seq 30); do
+    pgrep -x firebird >/dev/null || pgrep -x fbguard >/dev/null || break
+    sleep 1
+done
+mkdir -p /run/firebird3.0
+chown firebird:firebird /run/firebird3.0
+su -s /bin/sh firebird -c "/usr/sbin/fbguard -daemon -forever"
+for i in $(seq 30); do
+    (echo > /dev/tcp/127.0.0.1/3050) 2>/dev/null && break
+    sleep 1
+done
 file=/var/lib/firebird/3.0/data/dbmapping.fdb
 rm -f $file
 echo "CREATE DATABASE '127.0.0.1:$file' DEFAULT CHARACTER SET UTF8;" |
